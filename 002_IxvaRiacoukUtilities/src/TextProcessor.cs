@@ -31,6 +31,15 @@ namespace IxvaRia.co.uk.Utilities
         #region Text processing helpers
 
         /// <summary>
+        /// Counts the words in a text, the runs of characters between white space
+        /// </summary>
+        /// <param name="sText">The text to count</param>
+        /// <returns>The number of words, 0 for an empty text</returns>
+        public static int WordCount(string sText) {
+            return sText.Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Length;
+        }
+
+        /// <summary>
         /// Removes punctuation from the set of words
         /// </summary>
         public void RemovePunctuation() {
@@ -85,6 +94,14 @@ namespace IxvaRia.co.uk.Utilities
                     sProcessed += c.ToString();
 
             Text = sProcessed;
+        }
+
+        /// <summary>
+        /// Replaces any tab in the text with a space
+        /// </summary>
+        public void RemoveTabs() {
+            // Tabs become spaces rather than being removed, so words either side do not merge.
+            Text = Text.Replace('\t', ' ');
         }
 
         /// <summary>
