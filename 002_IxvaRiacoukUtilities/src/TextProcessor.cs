@@ -43,8 +43,8 @@ namespace IxvaRia.co.uk.Utilities
         /// Removes punctuation from the set of words
         /// </summary>
         public void RemovePunctuation() {
-            // Starting from null means an empty Text ends up null.
-            string sProcessed = null;
+            // Starting from an empty string, so an empty Text stays empty.
+            string sProcessed = string.Empty;
 
             foreach (char c in Text) {
                 // we dont want hyphens etc... so we can assume all symbols are to be removed.
@@ -61,8 +61,8 @@ namespace IxvaRia.co.uk.Utilities
         /// Removes numbers from the text
         /// </summary>
         public void RemoveNumbers() {
-            // The seed is null, so an empty or all-digit Text becomes null.
-            Text = Text.Where(c => !Char.IsDigit(c)).Aggregate((string)null, (current, c) => current + c);
+            // The seed is an empty string, so an empty or all-digit Text becomes empty.
+            Text = Text.Where(c => !Char.IsDigit(c)).Aggregate(string.Empty, (current, c) => current + c);
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace IxvaRia.co.uk.Utilities
         public void RemoveLineFeeds() {
             // Line breaks become spaces rather than being removed, so words on adjacent lines do
             // not merge.
-            string sProcessed = null;
+            string sProcessed = string.Empty;
             foreach (char c in Text)
                 if(c == '\r' || c == '\n')
                     sProcessed += " "; // replace the lf/cr with a space
