@@ -1,6 +1,12 @@
 namespace IxvaRia.co.uk.Tests {
+    using System;
+    using System.Configuration;
     using System.Diagnostics;
+    using System.IO;
+    using System.Reflection;
+    using System.Threading;
     using System.Windows.Forms;
+    using System.Xml;
     using Xunit;
 
     public class FormMainTests {
@@ -10,10 +16,53 @@ namespace IxvaRia.co.uk.Tests {
         static readonly string ProgramVersion = FileVersionInfo.GetVersionInfo(typeof(FormMain).Assembly.Location).ProductVersion;
 
         /// <summary>
+        /// Creates and shows the main form, as Program does
+        /// </summary>
+        static FormMain Start() {
+            FormMain form = new FormMain();
+            form.Show();
+            return form;
+        }
+
+        /// <summary>
         /// Finds a control of the form by its name
         /// </summary>
         static T Find<T>(Form form, string name) where T : Control {
             return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Ticks the named check boxes on the options tab and clears the others
+        /// </summary>
+        static void Tick(Form form, params string[] names) {
+            foreach (Control control in Find<TabPage>(form, "tabPageOptions").Controls) {
+                CheckBox checkBox = control as CheckBox;
+                if (checkBox != null) {
+                    checkBox.Checked = Array.IndexOf(names, checkBox.Name) >= 0;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Raises an event on a control through its protected On method, as the control does
+        /// </summary>
+        static void Raise(Control control, string method, EventArgs e) {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// The text of the status strip
+        /// </summary>
+        static string Status(Form form) {
+            return Find<StatusStrip>(form, "statusStripMain").Items[0].Text;
+        }
+
+        /// <summary>
+        /// Reads the settings file again, as the next start of the program does
+        /// </summary>
+        static void ReloadSettings() {
+            Type settings = typeof(FormMain).Assembly.GetType("IxvaRia.co.uk.Properties.Settings");
+            ((ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null)).Reload();
         }
 
         [Fact]
@@ -25,14 +74,154 @@ namespace IxvaRia.co.uk.Tests {
                 Find<TextBox>(form, "textBoxWrap").Text = "\"";
             }
 
-            using (FormMain form = new FormMain()) {
-                form.Show();
+            ReloadSettings();
+            using (FormMain form = Start()) {
                 Assert.Equal("SWEAT v" + ProgramVersion, form.Text);
                 Assert.True(Find<CheckBox>(form, "checkBoxSort").Checked);
                 Assert.True(Find<RadioButton>(form, "radioButtonLCase").Checked);
                 Assert.False(Find<RadioButton>(form, "radioButtonLeave").Checked);
                 Assert.Equal("3", Find<ComboBox>(form, "comboBoxRepeat").Text);
                 Assert.Equal("\"", Find<TextBox>(form, "textBoxWrap").Text);
+            }
+        }
+
+        [Fact]
+        public void GoRunsEveryTickedStepAndReportsTheWordCounts() {
+            using (FormMain form = Start()) {
+                Tick(form, "checkBoxRemoveNewLineCharacters", "checkBoxRemoveTabs", "checkBoxRemovePunctuation", "checkBoxRemoveNumbers",
+                    "checkBoxRemoveDuplicates", "checkBoxRemoveMultipleSpacing", "checkBoxRemoveWords", "checkBoxSort", "checkBoxSingleQuotes", "checkBoxCommaDelimit");
+                Find<RadioButton>(form, "radioButtonUCase").Checked = true;
+                Find<TextBox>(form, "textBoxWrap").Text = "'";
+                Find<TextBox>(form, "textBoxDelimit").Text = ",";
+                Find<TextBox>(form, "textBoxIgnore").Text = "the, And ,a";
+                Find<TextBox>(form, "textBoxFullText").Text = "The cat, the dog\r\nand 42 cats\tsat on a mat with the cat.";
+
+                Find<Button>(form, "buttonGo").PerformClick();
+
+                Assert.Equal("'CAT','CATS','DOG','MAT','ON','SAT','WITH'", Find<TextBox>(form, "textBoxResults").Text);
+                Assert.Equal("Reduced from: 14 to 1 words", Status(form));
+                Assert.Equal("A, AND, THE", Find<TextBox>(form, "textBoxIgnore").Text);
+            }
+        }
+
+        [Fact]
+        public void GoKeepsRepeatedWordsAndSkipsAnEmptyWrapOrDelimit() {
+            using (FormMain form = Start()) {
+                Tick(form, "checkBoxRemoveSingleCharacters", "checkBoxRepeated", "checkBoxSingleQuotes", "checkBoxCommaDelimit");
+                Find<RadioButton>(form, "radioButtonLCase").Checked = true;
+                Find<ComboBox>(form, "comboBoxRepeat").Text = "2";
+                Find<TextBox>(form, "textBoxWrap").Text = "";
+                Find<TextBox>(form, "textBoxDelimit").Text = "";
+                Find<TextBox>(form, "textBoxFullText").Text = "I saw a cat and a cat and a Cat, a cat and a dog and a dog";
+
+                Find<Button>(form, "buttonGo").PerformClick();
+
+                Assert.Equal("cat and", Find<TextBox>(form, "textBoxResults").Text);
+                Assert.Equal("Reduced from: 18 to 2 words", Status(form));
+            }
+        }
+
+        [Fact]
+        public void OptionsAreSavedAtOnceAndTheIgnoreListOnClosing() {
+            string[][] runs = {
+                new[] { "False", "5", "x", "zz, y", "Y, ZZ" },
+                new[] { "True", "6", ";", "the, And ,a", "A, AND, THE" }
+            };
+            foreach (string[] run in runs) {
+                using (FormMain form = Start()) {
+                    Find<CheckBox>(form, "checkBoxRemoveNumbers").Checked = bool.Parse(run[0]);
+                    Find<ComboBox>(form, "comboBoxRepeat").Text = run[1];
+                    Find<TextBox>(form, "textBoxDelimit").Text = run[2];
+                    TextBox ignore = Find<TextBox>(form, "textBoxIgnore");
+                    ignore.Text = run[3];
+                    form.Close();
+                    Assert.Equal(run[4], ignore.Text);
+                }
+
+                ReloadSettings();
+                using (FormMain form = Start()) {
+                    Assert.Equal(bool.Parse(run[0]), Find<CheckBox>(form, "checkBoxRemoveNumbers").Checked);
+                    Assert.Equal(run[1], Find<ComboBox>(form, "comboBoxRepeat").Text);
+                    Assert.Equal(run[2], Find<TextBox>(form, "textBoxDelimit").Text);
+                    Assert.Equal(run[4], Find<TextBox>(form, "textBoxIgnore").Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void FirstStartStoresTheDefaultOptions() {
+            // Mono keeps the user's settings under XDG_DATA_HOME, here an empty folder.
+            string dataHome = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            // The test runner may load a shadow copy of SWEAT.exe; the program starts from where it was built.
+            string program = new Uri(typeof(FormMain).Assembly.CodeBase).LocalPath;
+            ProcessStartInfo startInfo = new ProcessStartInfo("mono", "\"" + program + "\"") { UseShellExecute = false };
+            startInfo.EnvironmentVariables["XDG_DATA_HOME"] = dataHome;
+            XmlDocument stored = new XmlDocument();
+            using (Process started = Process.Start(startInfo)) {
+                try {
+                    for (int wait = 0; stored.DocumentElement == null && wait < 600; wait++) {
+                        Thread.Sleep(100);
+                        string[] files = Directory.Exists(dataHome) ? Directory.GetFiles(dataHome, "user.config", SearchOption.AllDirectories) : new string[0];
+                        try {
+                            stored.Load(files[0]);
+                        } catch (Exception) {
+                            // not written yet, or not whole yet
+                        }
+                    }
+                } finally {
+                    started.Kill();
+                    Directory.Delete(dataHome, true);
+                }
+            }
+
+            Assert.Equal("'", stored.SelectSingleNode("//setting[@name='textBoxWrap']/value").InnerText);
+            Assert.Equal("1", stored.SelectSingleNode("//setting[@name='comboBoxRepeat']/value").InnerText);
+            Assert.Equal("True", stored.SelectSingleNode("//setting[@name='radioButtonLeave']/value").InnerText);
+        }
+
+        [Fact]
+        public void DroppedFilesLoadInTheirOrderAndOnlyFileDropsAreAccepted() {
+            string first = Path.GetTempFileName();
+            string second = Path.GetTempFileName();
+            File.WriteAllText(first, "alpha beta\r\n");
+            File.WriteAllText(second, "gamma");
+            try {
+                using (FormMain form = Start()) {
+                    TextBox fullText = Find<TextBox>(form, "textBoxFullText");
+                    Find<TextBox>(form, "textBoxResults").Text = "old results";
+                    DataObject files = new DataObject(DataFormats.FileDrop, new[] { first, second });
+
+                    DragEventArgs enterFiles = new DragEventArgs(files, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+                    Raise(fullText, "OnDragEnter", enterFiles);
+                    DragEventArgs enterText = new DragEventArgs(new DataObject(DataFormats.Text, "text"), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+                    Raise(fullText, "OnDragEnter", enterText);
+                    Raise(fullText, "OnDragDrop", new DragEventArgs(files, 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy));
+
+                    Assert.Equal(DragDropEffects.Copy, enterFiles.Effect);
+                    Assert.Equal(DragDropEffects.None, enterText.Effect);
+                    Assert.Equal("alpha beta\r\ngamma", fullText.Text);
+                    Assert.Equal("", Find<TextBox>(form, "textBoxResults").Text);
+                    Assert.Equal("Ready", Status(form));
+                }
+            } finally {
+                File.Delete(first);
+                File.Delete(second);
+            }
+        }
+
+        [Fact]
+        public void CtrlASelectsAllTheTextOfEitherBox() {
+            using (FormMain form = Start()) {
+                foreach (string name in new[] { "textBoxFullText", "textBoxResults" }) {
+                    TextBox textBox = Find<TextBox>(form, name);
+                    textBox.Text = "some words to select";
+                    textBox.Select(0, 0);
+
+                    Raise(textBox, "OnKeyUp", new KeyEventArgs(Keys.A));
+                    Assert.Equal(0, textBox.SelectionLength);
+                    Raise(textBox, "OnKeyUp", new KeyEventArgs(Keys.Control | Keys.A));
+                    Assert.Equal(textBox.Text.Length, textBox.SelectionLength);
+                }
             }
         }
     }
