@@ -3,8 +3,12 @@ namespace IxvaRia.co.uk.Tests {
     using System.Configuration;
     using System.Diagnostics;
     using System.IO;
+    using System.Net;
+    using System.Net.Sockets;
     using System.Reflection;
+    using System.Text;
     using System.Threading;
+    using System.Threading.Tasks;
     using System.Windows.Forms;
     using System.Xml;
     using Xunit;
@@ -63,6 +67,58 @@ namespace IxvaRia.co.uk.Tests {
         static void ReloadSettings() {
             Type settings = typeof(FormMain).Assembly.GetType("IxvaRia.co.uk.Properties.Settings");
             ((ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null)).Reload();
+        }
+
+        /// <summary>
+        /// Answers one request on loopback with the given status and body, and returns its address
+        /// for use as the HTTP proxy, with the request's first line once it has come
+        /// </summary>
+        static Task<string> ServeOnce(string status, string body, out string proxy) {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            proxy = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/";
+            return Task.Run(() => {
+                using (TcpClient client = listener.AcceptTcpClient())
+                using (NetworkStream stream = client.GetStream()) {
+                    StreamReader reader = new StreamReader(stream);
+                    string request = reader.ReadLine();
+                    while (reader.ReadLine() != "") {
+                    }
+                    byte[] response = Encoding.UTF8.GetBytes("HTTP/1.0 " + status + "\r\nContent-Length: " + Encoding.UTF8.GetByteCount(body) + "\r\n\r\n" + body);
+                    stream.Write(response, 0, response.Length);
+                    listener.Stop();
+                    return request;
+                }
+            });
+        }
+
+        /// <summary>
+        /// Clicks "Check for new version" with the version file served as given, answers No to the
+        /// dialog that opens, and returns the dialog's title
+        /// </summary>
+        static string CheckForNewVersion(string status, string versionFile) {
+            string proxy;
+            Task<string> request = ServeOnce(status, versionFile, out proxy);
+            WebRequest.DefaultWebProxy = new WebProxy(proxy);
+            string title = null;
+            using (FormMain form = Start())
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 }) {
+                answer.Tick += (sender, e) => {
+                    foreach (Form dialog in Application.OpenForms) {
+                        if (dialog != form) {
+                            title = dialog.Text;
+                            // Closing the dialog takes it out of OpenForms, so the loop ends here.
+                            dialog.DialogResult = DialogResult.No;
+                            break;
+                        }
+                    }
+                };
+                answer.Start();
+                Find<Button>(form, "buttonCheck").PerformClick();
+                Assert.Equal("Ready", Status(form));
+            }
+            Assert.Equal("GET http://www.toolsite.example/download/sweat.xml HTTP/1.1", request.Result);
+            return title;
         }
 
         [Fact]
@@ -177,6 +233,19 @@ namespace IxvaRia.co.uk.Tests {
             Assert.Equal("'", stored.SelectSingleNode("//setting[@name='textBoxWrap']/value").InnerText);
             Assert.Equal("1", stored.SelectSingleNode("//setting[@name='comboBoxRepeat']/value").InnerText);
             Assert.Equal("True", stored.SelectSingleNode("//setting[@name='radioButtonLeave']/value").InnerText);
+        }
+
+        [Fact]
+        public void CheckForNewVersionComparesTheSitesVersionWithTheProgramsVersion() {
+            IWebProxy defaultProxy = WebRequest.DefaultWebProxy;
+            try {
+                string versionFile = "<?xml version=\"1.0\"?><!DOCTYPE sweat><sweat><version>{0}</version><description>Fixes\\nand more</description></sweat>";
+                Assert.Equal("New Version v9.9.9.9", CheckForNewVersion("200 OK", string.Format(versionFile, "9.9.9.9")));
+                Assert.Equal("SWEAT v" + ProgramVersion, CheckForNewVersion("200 OK", string.Format(versionFile, ProgramVersion)));
+                Assert.Equal("Unable to get version information", CheckForNewVersion("404 Not Found", ""));
+            } finally {
+                WebRequest.DefaultWebProxy = defaultProxy;
+            }
         }
 
         [Fact]
