@@ -225,8 +225,14 @@ namespace IxvaRia.co.uk.Tests {
                         }
                     }
                 } finally {
-                    started.Kill();
-                    Directory.Delete(dataHome, true);
+                    // A program that failed to start has exited and may have written nothing; the
+                    // assertions below then report it.
+                    if (!started.HasExited) {
+                        started.Kill();
+                    }
+                    if (Directory.Exists(dataHome)) {
+                        Directory.Delete(dataHome, true);
+                    }
                 }
             }
 
