@@ -93,15 +93,10 @@ namespace IxvaRia.co.uk.Tests {
         }
 
         /// <summary>
-        /// Clicks "Check for new version" with the version file served as given, answers No to the
-        /// dialog that opens, and returns the dialog's title
+        /// Does what opens a dialog over the form, answers No to the dialog, and returns its title
         /// </summary>
-        static string CheckForNewVersion(string status, string versionFile) {
-            string proxy;
-            Task<string> request = ServeOnce(status, versionFile, out proxy);
-            WebRequest.DefaultWebProxy = new WebProxy(proxy);
+        static string AnswerNo(Form form, Action open) {
             string title = null;
-            using (FormMain form = Start())
             using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 }) {
                 answer.Tick += (sender, e) => {
                     foreach (Form dialog in Application.OpenForms) {
@@ -114,7 +109,22 @@ namespace IxvaRia.co.uk.Tests {
                     }
                 };
                 answer.Start();
-                Find<Button>(form, "buttonCheck").PerformClick();
+                open();
+            }
+            return title;
+        }
+
+        /// <summary>
+        /// Clicks "Check for new version" with the version file served as given, answers No to the
+        /// dialog that opens, and returns the dialog's title
+        /// </summary>
+        static string CheckForNewVersion(string status, string versionFile) {
+            string proxy;
+            Task<string> request = ServeOnce(status, versionFile, out proxy);
+            WebRequest.DefaultWebProxy = new WebProxy(proxy);
+            string title;
+            using (FormMain form = Start()) {
+                title = AnswerNo(form, Find<Button>(form, "buttonCheck").PerformClick);
                 Assert.Equal("Ready", Status(form));
             }
             Assert.Equal("GET http://www.toolsite.example/download/sweat.xml HTTP/1.1", request.Result);
@@ -174,6 +184,12 @@ namespace IxvaRia.co.uk.Tests {
 
                 Assert.Equal("cat and", Find<TextBox>(form, "textBoxResults").Text);
                 Assert.Equal("Reduced from: 18 to 2 words", Status(form));
+
+                // A failing step is reported and leaves the form usable.
+                Find<ComboBox>(form, "comboBoxRepeat").SelectedIndex = -1;
+                Assert.Equal("Unable to process the text", AnswerNo(form, Find<Button>(form, "buttonGo").PerformClick));
+                Assert.True(form.Enabled);
+                Assert.Equal(Cursors.Default, form.Cursor);
             }
         }
 
@@ -276,6 +292,13 @@ namespace IxvaRia.co.uk.Tests {
                     Assert.Equal(DragDropEffects.None, enterText.Effect);
                     Assert.Equal("alpha beta\r\ngamma", fullText.Text);
                     Assert.Equal("", Find<TextBox>(form, "textBoxResults").Text);
+                    Assert.Equal("Ready", Status(form));
+
+                    // A folder can't be read; this is reported and the form stays usable.
+                    DataObject folder = new DataObject(DataFormats.FileDrop, new[] { Path.GetTempPath() });
+                    Assert.Equal("Unable to load file", AnswerNo(form, () => Raise(fullText, "OnDragDrop", new DragEventArgs(folder, 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy))));
+                    Assert.True(form.Enabled);
+                    Assert.Equal(Cursors.Default, form.Cursor);
                     Assert.Equal("Ready", Status(form));
                 }
             } finally {

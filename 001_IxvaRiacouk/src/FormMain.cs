@@ -138,103 +138,107 @@ namespace IxvaRia.co.uk {
         /// <param name="sender">Button the called the event</param>
         /// <param name="e">System.EventArgs event argument</param>
         void ButtonGoClick(object sender, EventArgs e) {
-            this.Cursor = Cursors.WaitCursor;
-            // The form stays disabled while the steps run, because SetToolStripText pumps messages
-            // through DoEvents and clicks would otherwise reach the form again mid-run.
-            this.Enabled = false;
-            TextProcessor textProcessor = new TextProcessor();
-            textProcessor.Text = this.textBoxFullText.Text;
+            try {
+                this.Cursor = Cursors.WaitCursor;
+                // The form stays disabled while the steps run, because SetToolStripText pumps messages
+                // through DoEvents and clicks would otherwise reach the form again mid-run.
+                this.Enabled = false;
+                TextProcessor textProcessor = new TextProcessor();
+                textProcessor.Text = this.textBoxFullText.Text;
 
-            if (Settings.Default.radioButtonUCase) {
-                this.SetToolStripText("Converting to upper case ...");
-                textProcessor.SetCase(Utilities.TextProcessor.Case.Upper);
+                if (Settings.Default.radioButtonUCase) {
+                    this.SetToolStripText("Converting to upper case ...");
+                    textProcessor.SetCase(Utilities.TextProcessor.Case.Upper);
+                }
+
+                if (Settings.Default.radioButtonLCase) {
+                    this.SetToolStripText("Converting to lower case ...");
+                    textProcessor.SetCase(Utilities.TextProcessor.Case.Lower);
+                }
+
+                if (Settings.Default.checkBoxRemoveNewLineCharacters) {
+                    this.SetToolStripText("Removing new line characters ...");
+                    textProcessor.RemoveLineFeeds();
+                }
+
+                if (Settings.Default.checkBoxRemoveTabs) {
+                    this.SetToolStripText("Removing tabs ...");
+                    textProcessor.RemoveTabs();
+                }
+
+                if (Settings.Default.checkBoxRemovePunctuation) {
+                    this.SetToolStripText("Removing punctuation ...");
+                    textProcessor.RemovePunctuation();
+                }
+
+                if (Settings.Default.checkBoxRemoveNumbers) {
+                    this.SetToolStripText("Removing numbers ...");
+                    textProcessor.RemoveNumbers();
+                }
+
+                if (Settings.Default.checkBoxRemoveSingleCharacters) {
+                    this.SetToolStripText("Removing single characters ...");
+                    textProcessor.RemoveSingleCharacters();
+                }
+
+                // Repeated words are counted before duplicates are removed. In the other order every
+                // word would occur once and no count could pass the threshold.
+                if (Settings.Default.checkBoxRepeated) {
+                    this.SetToolStripText("Calculating words repeated " + this.comboBoxRepeat.Text + " times ...");
+                    // Convert.ToInt16 throws FormatException when the combo box has no selection and
+                    // its text is empty. The catch below reports it and the form is enabled again.
+                    textProcessor.RepeatedWords(Convert.ToInt16(this.comboBoxRepeat.Text));
+                }
+
+                if (Settings.Default.checkBoxRemoveDuplicates) {
+                    this.SetToolStripText("Removing duplicates ...");
+                    textProcessor.RemoveDuplicates();
+                }
+
+                if (Settings.Default.checkBoxRemoveMultipleSpacing) {
+                    this.SetToolStripText("Removing multiple spacing ...");
+                    textProcessor.RemoveMultipleSpaces();
+                }
+
+                // This runs after the case change, and the ignore list is stored upper-cased by
+                // SaveIgnoreList.
+                if (Settings.Default.checkBoxRemoveWords) {
+                    this.SetToolStripText("Removing unwanted words ...");
+                    // Saving first normalises the list in the text box, so the processor gets the same
+                    // string that is stored.
+                    this.SaveIgnoreList();
+                    textProcessor.IgnoreList = Settings.Default.IgnoreList;
+                    textProcessor.RemoveWords();
+                }
+
+                if (Settings.Default.checkBoxSort) {
+                    this.SetToolStripText("Sorting ...");
+                    textProcessor.Sort();
+                }
+
+                // An empty wrap or delimit text skips its step even when its box is ticked.
+                if (Settings.Default.checkBoxSingleQuotes && !string.IsNullOrEmpty(this.textBoxWrap.Text)) {
+                    this.SetToolStripText("Wrapping in single quotes ...");
+                    textProcessor.Wrap(this.textBoxWrap.Text);
+                }
+
+                if (Settings.Default.checkBoxCommaDelimit && !string.IsNullOrEmpty(this.textBoxDelimit.Text)) {
+                    this.SetToolStripText("Delimiting ...");
+                    textProcessor.Delimit(this.textBoxDelimit.Text);
+                }
+
+                this.SetToolStripText("Computing results ...");
+                this.textBoxResults.Text = textProcessor.Text;
+
+                // The counts compare the original input with the final output, after every enabled
+                // step.
+                this.SetToolStripText("Reduced from: " + TextProcessor.WordCount(this.textBoxFullText.Text) + " to " + TextProcessor.WordCount(this.textBoxResults.Text) + " words");
+            } catch (Exception err) {
+                MessageBox.Show(err.Message, "Unable to process the text", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            } finally {
+                this.Enabled = true;
+                this.Cursor = Cursors.Default;
             }
-
-            if (Settings.Default.radioButtonLCase) {
-                this.SetToolStripText("Converting to lower case ...");
-                textProcessor.SetCase(Utilities.TextProcessor.Case.Lower);
-            }
-
-            if (Settings.Default.checkBoxRemoveNewLineCharacters) {
-                this.SetToolStripText("Removing new line characters ...");
-                textProcessor.RemoveLineFeeds();
-            }
-
-            if (Settings.Default.checkBoxRemoveTabs) {
-                this.SetToolStripText("Removing tabs ...");
-                textProcessor.RemoveTabs();
-            }
-
-            if (Settings.Default.checkBoxRemovePunctuation) {
-                this.SetToolStripText("Removing punctuation ...");
-                textProcessor.RemovePunctuation();
-            }
-
-            if (Settings.Default.checkBoxRemoveNumbers) {
-                this.SetToolStripText("Removing numbers ...");
-                textProcessor.RemoveNumbers();
-            }
-
-            if (Settings.Default.checkBoxRemoveSingleCharacters) {
-                this.SetToolStripText("Removing single characters ...");
-                textProcessor.RemoveSingleCharacters();
-            }
-
-            // Repeated words are counted before duplicates are removed. In the other order every
-            // word would occur once and no count could pass the threshold.
-            if (Settings.Default.checkBoxRepeated) {
-                this.SetToolStripText("Calculating words repeated " + this.comboBoxRepeat.Text + " times ...");
-                // Convert.ToInt16 throws FormatException when the combo box has no selection and
-                // its text is empty.
-                textProcessor.RepeatedWords(Convert.ToInt16(this.comboBoxRepeat.Text));
-            }
-
-            if (Settings.Default.checkBoxRemoveDuplicates) {
-                this.SetToolStripText("Removing duplicates ...");
-                textProcessor.RemoveDuplicates();
-            }
-
-            if (Settings.Default.checkBoxRemoveMultipleSpacing) {
-                this.SetToolStripText("Removing multiple spacing ...");
-                textProcessor.RemoveMultipleSpaces();
-            }
-
-            // This runs after the case change, and the ignore list is stored upper-cased by
-            // SaveIgnoreList.
-            if (Settings.Default.checkBoxRemoveWords) {
-                this.SetToolStripText("Removing unwanted words ...");
-                // Saving first normalises the list in the text box, so the processor gets the same
-                // string that is stored.
-                this.SaveIgnoreList();
-                textProcessor.IgnoreList = Settings.Default.IgnoreList;
-                textProcessor.RemoveWords();
-            }
-
-            if (Settings.Default.checkBoxSort) {
-                this.SetToolStripText("Sorting ...");
-                textProcessor.Sort();
-            }
-
-            // An empty wrap or delimit text skips its step even when its box is ticked.
-            if (Settings.Default.checkBoxSingleQuotes && !string.IsNullOrEmpty(this.textBoxWrap.Text)) {
-                this.SetToolStripText("Wrapping in single quotes ...");
-                textProcessor.Wrap(this.textBoxWrap.Text);
-            }
-
-            if (Settings.Default.checkBoxCommaDelimit && !string.IsNullOrEmpty(this.textBoxDelimit.Text)) {
-                this.SetToolStripText("Delimiting ...");
-                textProcessor.Delimit(this.textBoxDelimit.Text);
-            }
-
-            this.SetToolStripText("Computing results ...");
-            this.textBoxResults.Text = textProcessor.Text;
-
-            // The counts compare the original input with the final output, after every enabled
-            // step.
-            this.SetToolStripText("Reduced from: " + TextProcessor.WordCount(this.textBoxFullText.Text) + " to " + TextProcessor.WordCount(this.textBoxResults.Text) + " words");
-
-            this.Enabled = true;
-            this.Cursor = Cursors.Default;
         }
 
         /// <summary>
@@ -354,37 +358,41 @@ namespace IxvaRia.co.uk {
         }
 
         void TextBoxFullTextDragDrop(object sender, DragEventArgs e) {
-            this.Cursor = Cursors.WaitCursor;
-            this.Enabled = false;
-            this.SetToolStripText("Loading file ...");
-            this.textBoxFullText.Text = "";
-            this.textBoxResults.Text = "";
-            // The result starts as null, and concatenating null gives an empty string. A null
-            // result after the loop means no file was read.
-            string result = null;
-            string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
-            foreach (string file in files) {
-                // The files are read with StreamReader's default encoding (UTF-8 with
-                // byte-order-mark detection) and appended in the order the drop lists them.
-                using(StreamReader reader = new StreamReader(file)) {
-                    result += reader.ReadToEnd();
+            try {
+                this.Cursor = Cursors.WaitCursor;
+                this.Enabled = false;
+                this.SetToolStripText("Loading file ...");
+                this.textBoxFullText.Text = "";
+                this.textBoxResults.Text = "";
+                // The result starts as null, and concatenating null gives an empty string. A null
+                // result after the loop means no file was read.
+                string result = null;
+                string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
+                foreach (string file in files) {
+                    // The files are read with StreamReader's default encoding (UTF-8 with
+                    // byte-order-mark detection) and appended in the order the drop lists them.
+                    using(StreamReader reader = new StreamReader(file)) {
+                        result += reader.ReadToEnd();
+                    }
                 }
-            }
 
-            if (result != null) {
-                // The Windows text box treats NUL as the end of the text, so anything after a NUL
-                // in a binary or UTF-16 file would not show.
-                result = result.Replace('\0', ' ');
-            }
+                if (result != null) {
+                    // The Windows text box treats NUL as the end of the text, so anything after a NUL
+                    // in a binary or UTF-16 file would not show.
+                    result = result.Replace('\0', ' ');
+                }
 
-            // When every dropped file is empty, both boxes stay cleared.
-            if (!string.IsNullOrEmpty(result)) {
-                this.textBoxFullText.Text = result;
+                // When every dropped file is empty, both boxes stay cleared.
+                if (!string.IsNullOrEmpty(result)) {
+                    this.textBoxFullText.Text = result;
+                }
+            } catch (Exception err) {
+                MessageBox.Show(err.Message, "Unable to load file", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            } finally {
+                this.SetToolStripText("Ready");
+                this.Cursor = Cursors.Default;
+                this.Enabled = true;
             }
-
-            this.SetToolStripText("Ready");
-            this.Cursor = Cursors.Default;
-            this.Enabled = true;
         }
     }
 }
