@@ -13,8 +13,8 @@ namespace IxvaRia.co.uk.Utilities
         /// </summary>
         public string Text {
             get { return _text; }
-            // Every assignment copies the current value into OldText, so a method that assigns
-            // Text several times leaves OldText holding the last intermediate value.
+            // Every assignment copies the current value into OldText, so each method assigns Text
+            // once and OldText holds the text from before it.
             set { OldText = _text; _text = value; }
         }
 
@@ -211,13 +211,13 @@ namespace IxvaRia.co.uk.Utilities
         /// </summary>
         public void Sort() {
             string[] sWords = Text.Split(' ');
-            Text = string.Empty;
+            string sProcessed = string.Empty;
             Array.Sort(sWords);
             foreach (string sWord in sWords) {
-                Text += sWord + " ";
+                sProcessed += sWord + " ";
             }
 
-            Text = Text.Trim();
+            Text = sProcessed.Trim();
         }
 
         /// <summary>
@@ -225,14 +225,14 @@ namespace IxvaRia.co.uk.Utilities
         /// </summary>
         public void Delimit(string sDelimit) {
             string[] sWords = Text.Split(' ');
-            Text = string.Empty;
+            string sProcessed = string.Empty;
             foreach (string sWord in sWords) {
-                Text = Text + sWord + sDelimit;
+                sProcessed = sProcessed + sWord + sDelimit;
             }
             
             // Trim removes any of the delimiter's characters from both ends. With ", " it strips
             // trailing commas and spaces in any order.
-            Text = Text.Trim(sDelimit.ToCharArray());
+            Text = sProcessed.Trim(sDelimit.ToCharArray());
         }
 
         /// <summary>
@@ -240,15 +240,15 @@ namespace IxvaRia.co.uk.Utilities
         /// </summary>
         public void Wrap(char c) {
             string[] sWords = Text.Split(' ');
-            Text = string.Empty;
+            string sProcessed = string.Empty;
 
             foreach (string sWord in sWords) {
                 // Words are wrapped whole, so empty entries from double spaces become a bare pair
                 // of wrap characters.
-                Text += (c + sWord + c + ' ');
+                sProcessed += (c + sWord + c + ' ');
             }
 
-            Text = Text.Trim();
+            Text = sProcessed.Trim();
         }
 
         /// <summary>
@@ -256,13 +256,13 @@ namespace IxvaRia.co.uk.Utilities
         /// </summary>
         public void Wrap(string sWrap) {
             string[] sWords = Text.Split(' ');
-            Text = string.Empty;
+            string sProcessed = string.Empty;
 
             foreach (string sWord in sWords) {
-                Text += (sWrap + sWord + sWrap + ' ');
+                sProcessed += (sWrap + sWord + sWrap + ' ');
             }
 
-            Text = Text.Trim();
+            Text = sProcessed.Trim();
         }
             
         #endregion
