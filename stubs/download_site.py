@@ -7,7 +7,7 @@ http://www.toolsite.example/download/sweat.xml returns stubs/toolsite/download/s
 other path gets 404.
 
     python3 stubs/download_site.py 8080
-    http_proxy=http://127.0.0.1:8080 mono 001_IxvaRiacouk/bin/Debug/net48/SWEAT.exe
+    http_proxy=http://127.0.0.1:8080 mono IxvaRiacouk/bin/Debug/net48/SWEAT.exe
 """
 import http.server
 import os
