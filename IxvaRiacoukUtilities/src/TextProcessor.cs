@@ -122,9 +122,7 @@ namespace IxvaRia.co.uk.Utilities
             // "Cat cat" keeps both words.
             string[] sDistinct = sWords.Distinct().ToArray();
             string sProcessed = sDistinct.Aggregate((string)null, (current, s) => current + s + " ");
-            sProcessed = sProcessed.Trim();
-            Text = sProcessed;
-            
+            Text = sProcessed.Trim();
         }
 
         public void RemoveWords() {
@@ -185,25 +183,24 @@ namespace IxvaRia.co.uk.Utilities
             string[] sWords = Text.Split(' ');
 
             int iCount;
-            foreach (string lWord in sWords) {
+            foreach (string sWord in sWords) {
                 // This holds the running count per exact word, so "Cat" and "cat" are counted
                 // separately.
-                repeatedWords[lWord] = repeatedWords.TryGetValue(lWord, out iCount) ? ++iCount : 1;
+                repeatedWords[sWord] = repeatedWords.TryGetValue(sWord, out iCount) ? ++iCount : 1;
             }
 
             // Empty entries from double spaces would otherwise be counted as a word.
             repeatedWords.Remove("");
-            {
-                string sWords2 = string.Empty;
-                foreach (KeyValuePair<string, int> vi in repeatedWords) {
-                    // The comparison is strictly greater, so repeats = 1 keeps only words that
-                    // occur two or more times.
-                    if (vi.Value > repeats)
-                        sWords2 += vi.Key + " ";
-                }
 
-                Text = sWords2.Trim();
+            string sProcessed = string.Empty;
+            foreach (KeyValuePair<string, int> wordCount in repeatedWords) {
+                // The comparison is strictly greater, so repeats = 1 keeps only words that
+                // occur two or more times.
+                if (wordCount.Value > repeats)
+                    sProcessed += wordCount.Key + " ";
             }
+
+            Text = sProcessed.Trim();
         }
 
         /// <summary>
