@@ -148,12 +148,12 @@ namespace IxvaRia.co.uk {
 
                 if (Settings.Default.radioButtonUCase) {
                     this.SetToolStripText("Converting to upper case ...");
-                    textProcessor.SetCase(Utilities.TextProcessor.Case.Upper);
+                    textProcessor.SetCase(TextProcessor.Case.Upper);
                 }
 
                 if (Settings.Default.radioButtonLCase) {
                     this.SetToolStripText("Converting to lower case ...");
-                    textProcessor.SetCase(Utilities.TextProcessor.Case.Lower);
+                    textProcessor.SetCase(TextProcessor.Case.Lower);
                 }
 
                 if (Settings.Default.checkBoxRemoveNewLineCharacters) {
@@ -321,8 +321,8 @@ namespace IxvaRia.co.uk {
                 string runningVersion = Application.ProductVersion;
                 // Any difference counts as a new version, not only a higher one.
                 if (version != runningVersion) {
-                    XmlNodeList descritionNodeList = xml.GetElementsByTagName("description");
-                    string description = descritionNodeList[0].InnerText;
+                    XmlNodeList descriptionNodeList = xml.GetElementsByTagName("description");
+                    string description = descriptionNodeList[0].InnerText;
                     string title = "New Version v" + version;
                     // The description holds literal backslash-n sequences, which become real line
                     // breaks here.
